@@ -71,6 +71,7 @@ namespace DorlaRa
             Syan.Start();//引發執行緒啟動
             // Manual control stays disabled until ShowCommunication reports Online.
             tBarBtn_Manual.Enabled = false;
+            tBarMenu_Manual.Enabled = false;
         }
 
         private void frmClosing(object sender, FormClosingEventArgs e)
@@ -405,9 +406,10 @@ namespace DorlaRa
 
         public string ErrorHandle(string Data)
         {
-            // The character at index 3 must be a decimal digit, or Convert throws. A value above 8
-            // marks an error reply, and the two characters from index 5 are kept in ErrorCode.
-            if (Convert.ToInt32(Data.Substring(3, 1)) > 8)
+            // The character at index 3 must be a decimal digit, or Convert throws. An exception
+            // reply has the function's high bit set, so 8 or 9 marks an error reply, and the two
+            // characters from index 5 are kept in ErrorCode.
+            if (Convert.ToInt32(Data.Substring(3, 1)) >= 8)
             {
                 ErrorCode = Data.Substring(5, 2);
                 return "error";
@@ -467,10 +469,9 @@ namespace DorlaRa
         {
             try
             {
-                if (DataModule.Re_Data[2] != "" && DataModule.Re_Data[2] != null)
+                if (DataModule.Re_Data[1] != "" && DataModule.Re_Data[1] != null)
                 {
-                    // The null and empty check is made on frame 2, but the value is read from
-                    // frame 1 at offset 7.
+                    // The torque-limit state is read from frame 1 at offset 7.
                     switch (DataModule.Re_Data[1].Substring(7, 4))
                     {
                         case "0000":
@@ -545,13 +546,12 @@ namespace DorlaRa
 
                 if (DataModule.Re_Data[1] != "" && DataModule.Re_Data[1] != null)
                 {
-                    // Speed is the 4 hex characters at offset 15 of frame 1. At 32768 or above,
-                    // the distance to 65536 is returned. For example, FFF6 is 65526, which is
-                    // shown as "10".
+                    // Speed is the 4 hex characters at offset 15 of frame 1, a two's-complement
+                    // value: FFF6 is 65526, which is shown as "-10".
                     int data = Convert.ToInt32(DataModule.Re_Data[1].Substring(15, 4), 16);
                     if (data >= 32768)//若大於32768 表示是負值
                     {                                                   //PC程式回傳來的負值是以補數表示
-                        return Convert.ToString(65536 - data);
+                        return Convert.ToString(data - 65536);
                     }
                     else
                     {

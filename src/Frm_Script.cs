@@ -194,8 +194,7 @@ namespace DorlaRa
         /// </summary>
         private void WriteDevice()
         {           
-            // Only rows 0 to 14 are sent; row 15 is never written.
-            for (int i = 0; i < 15; i++)
+            for (int i = 0; i < 16; i++)
             { 
                 double distance;               
                 for (int j = 0; j < Lst.Count; j++)
@@ -214,8 +213,9 @@ namespace DorlaRa
                 strspeed= Convert.ToString(Convert.ToInt32(GridView_Script.Rows[i].Cells[3].Value), 16).PadLeft(4, '0');
                 strTrq = Convert.ToString(Convert.ToInt32(GridView_Script.Rows[i].Cells[4].Value), 16).PadLeft(4, '0');                
                 strPort= Convert.ToString(Convert.ToInt32(GridView_Script.Rows[i].Cells[5].Value), 16).PadLeft(4, '0');
-                strRange_L = Convert.ToString(Convert.ToInt32(GridView_Script.Rows[i].Cells[6].Value), 16).PadLeft(8, '0');
-                strRange_H = Convert.ToString(Convert.ToInt32(GridView_Script.Rows[i].Cells[7].Value), 16).PadLeft(8, '0');
+                // Range_L and Range_H are scaled by the pitch like the distance.
+                strRange_L = Convert.ToString(Convert.ToInt32(Convert.ToDouble(GridView_Script.Rows[i].Cells[6].Value) / productParameterType.ProductPitch()), 16).PadLeft(8, '0');
+                strRange_H = Convert.ToString(Convert.ToInt32(Convert.ToDouble(GridView_Script.Rows[i].Cells[7].Value) / productParameterType.ProductPitch()), 16).PadLeft(8, '0');
                 strWaitTime = Convert.ToString(Convert.ToInt32(GridView_Script.Rows[i].Cells[8].Value), 16).PadLeft(4, '0');
                 // A negative next step is encoded as FFFF, the value ReadDevice maps back to -1.
                 if (Convert.ToInt32(GridView_Script.Rows[i].Cells[9].Value)>-1)

@@ -15,11 +15,11 @@ namespace DorlaRa
         private string strHex = "";
         private byte[] crc_arry = new byte[1023];//'存放計算CRC後陣列
         /// <summary>
-        /// Static, like sr, while Modbus_ and _ID are per instance. An instance that never called
-        /// Open_Port therefore sends ASCII.
+        /// Static, like sr and Modbus_, while _ID is per instance, so every instance sends in the
+        /// format the port was opened with.
         /// </summary>
         private static bool Port_Open = false;//'裝置連線
-        private bool Modbus_ = false;//'傳送格式 Flase=ASCII True=RTU
+        private static bool Modbus_ = false;//'傳送格式 Flase=ASCII True=RTU
         /// <summary>
         /// Expected RTU reply length in bytes, set per function code before receiving.
         /// </summary>
@@ -124,18 +124,18 @@ namespace DorlaRa
         private string RW_RTU(string ID, string Function_Code, string Address, string Word_Data, string Data_Length = "1")
         {
             //'定義字串陣列轉為Hex
-            string[] arryAddress = new string[2];
+            string[] arryAddress = new string[3];
             string[] strWord_Data = new string[1023];
             // Bytes 0 to 3 hold ID, function code and address, so data starts at index 4.
             int Num = 4;
             //'以序列化方式傳送資料
             crc_arry[0] = Convert.ToByte(ID);//&H1
-            crc_arry[1] = Convert.ToByte(Function_Code);//'&H3
-            arryAddress[0] = Address.Substring(1, 2);
-            arryAddress[1] = Address.Substring(3, 2);
+            crc_arry[1] = Convert.ToByte(Function_Code, 16);//'&H3
+            arryAddress[0] = Address.Substring(0, 2);
+            arryAddress[1] = Address.Substring(2, 2);
             //'定義資料位址
-            crc_arry[2] = Convert.ToByte(arryAddress[0]);//'&H9
-            crc_arry[3] = Convert.ToByte(arryAddress[1]);//'&HA
+            crc_arry[2] = Convert.ToByte(arryAddress[0], 16);//'&H9
+            crc_arry[3] = Convert.ToByte(arryAddress[1], 16);//'&HA
             //'依功能碼分類RTU回應封包
             switch (Function_Code)
             {
@@ -150,9 +150,10 @@ namespace DorlaRa
                     break;
                 case "10"://功能碼10回應'目前尚無此功能
                     Num = 7;
-                    arryAddress[0] = Data_Length.PadLeft(4, '0');
-                    arryAddress[1] = arryAddress[0].Substring(1, 2);
-                    arryAddress[2] = arryAddress[0].Substring(3, 2);
+                    // Data_Length is the register count in decimal, as in RW_ASCII.
+                    arryAddress[0] = Convert.ToString(Convert.ToInt32(Data_Length), 16).PadLeft(4, '0');
+                    arryAddress[1] = arryAddress[0].Substring(0, 2);
+                    arryAddress[2] = arryAddress[0].Substring(2, 2);
                     crc_arry[4] = Convert.ToByte(arryAddress[1], 16);
                     crc_arry[5] = Convert.ToByte(arryAddress[2], 16);
                     crc_arry[6] = Convert.ToByte(Convert.ToString(Convert.ToInt32(Data_Length)*2,16), 16);
@@ -160,11 +161,11 @@ namespace DorlaRa
                     break;
             }
             //'byte資料作成
-            int i = 1;
+            int i = 0;
             while (i < Word_Data.Length)
             {
                 crc_arry[Num] = Convert.ToByte(Word_Data.Substring(i, 2), 16);
-                i++;
+                i += 2;
                 Num +=1;
             }
             //'計算CRC16
@@ -192,15 +193,16 @@ namespace DorlaRa
             byte Polynom = 0xA0;
             byte LSB, SaveHigh;
             int i;
-            for (int k = 0; k == Num - 1; k++)
+            // Modbus CRC-16: polynomial A001, the low byte (CRCFull) first.
+            for (int k = 0; k < Num; k++)
             {
                 CRCFull = (byte)(CRCFull ^ data[k]);
-                for (i = 0; i < 7; i++)
+                for (i = 0; i < 8; i++)
                 {
                     LSB = CRCHigh;
                     SaveHigh = CRCFull;
-                    CRCHigh = Convert.ToByte(CRCHigh >> 2);
-                    CRCFull = Convert.ToByte(CRCFull >> 2);
+                    CRCHigh = Convert.ToByte(CRCHigh >> 1);
+                    CRCFull = Convert.ToByte(CRCFull >> 1);
                     if ((LSB & 0x1) == 0x1)
                         CRCFull = Convert.ToByte(CRCFull | 0x80);
                     if ((SaveHigh & 0x1) == 1)
@@ -298,7 +300,9 @@ namespace DorlaRa
         private void DataReceived_RTU()
         {
             //'加入接收容錯機制
-            string sbuffer = "";
+            // The reply is kept as ':' and its bytes in hex, the layout of an ASCII reply, so the
+            // data start at index 7 in both formats.
+            string sbuffer = ":";
             int i=0;
             // Polls every 5 ms, at most 50 times.
             while(sr.BytesToRead<Byte_)
@@ -306,7 +310,6 @@ namespace DorlaRa
                 System.Threading.Thread.Sleep(5);
                 if (sr.IsOpen)
                 {
-                    sbuffer += sr.ReadExisting();
                     i++;
                     if (i == 50)
                     {
@@ -315,15 +318,18 @@ namespace DorlaRa
                     }
                 }
             }
-            byte[] hex1 = new byte[sr.BytesToRead - 1];
-            sr.Read(hex1, 0, hex1.Length);
-            for (int j = 0; j < hex1.Length-1; j++)
+            byte[] hex1 = new byte[sr.BytesToRead];
+            // Read and ReadExisting are called only when bytes wait: on Mono they block on an empty
+            // buffer.
+            if (hex1.Length > 0)
+                sr.Read(hex1, 0, hex1.Length);
+            for (int j = 0; j < hex1.Length; j++)
             {
                 sbuffer += hex1[j].ToString("X2");
             }
             try
             {
-                strHex = sbuffer;
+                strHex = hex1.Length == 0 ? "" : sbuffer;
             }
             catch (Exception)
             {
@@ -345,7 +351,8 @@ namespace DorlaRa
                     System.Threading.Thread.Sleep(5);
                     if (sr.IsOpen)
                     {
-                        sbuffer += sr.ReadExisting();
+                        if (sr.BytesToRead > 0)
+                            sbuffer += sr.ReadExisting();
                         i++;
                         if (i == 50)
                         {

@@ -62,14 +62,13 @@ namespace DorlaRa
             {
                 string Filepath = File.ReadAllText(FileName);
                 // Blank lines are dropped, so the file lines and the table rows no longer align
-                // one to one when the file has blank lines.
-                string[] values = Filepath.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+                // one to one when the file has blank lines. Lines end in "\r\n" or "\n".
+                string[] values = Filepath.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries);
                 string[] trimMessage = new string[2];
                 int j = 0;
 
-                // Skips the first and the last table; the lines fill the middle tables row by row
-                // in order.
-                for (int i = 1; i < DT_Parameter.Length-1; i++)
+                // Skips the first table; the lines fill the other tables row by row in order.
+                for (int i = 1; i < DT_Parameter.Length; i++)
                 {
                     for (int k = 0; k < DT_Parameter[i].Rows.Count; k++)
                     {
