@@ -76,6 +76,7 @@ namespace DorlaRa
                 // once, and the second probe's result is ignored.
                 System.Threading.Thread.Sleep(100);
                 if (RW_Word(_ID , "3", "0000", "0001", "1") =="")//'重開連線
+                lock (sr)
                 {
                     Port_Open = false;
                     sr.Close();
@@ -92,12 +93,15 @@ namespace DorlaRa
         /// </summary>
         public void Close_Port()
         {
-            if (Port_Open == true)
+            lock (sr)
             {
-                sr.Close();
-                sr.Dispose(); 
-                bool B = sr.IsOpen;
-                Port_Open = false;
+                if (Port_Open == true)
+                {
+                    sr.Close();
+                    sr.Dispose(); 
+                    bool B = sr.IsOpen;
+                    Port_Open = false;
+                }
             }
         }
 
@@ -106,13 +110,18 @@ namespace DorlaRa
         public string RW_Word(string ID, string Function_Code, string Address, string Word_Data, string Data_Length = "1")
         {
             //'確保有連線才開始送資料
-            if (Port_Open == true)
+            // The poll loop and Open_Port's probe run on different threads, so one request and its
+            // reply are sent and read at a time.
+            lock (sr)
             {
-                // When the port is not open, nothing is sent and the previous strHex is returned.
-                if (Modbus_ == false)
-                    RW_ASCII(ID, Function_Code, Address, Word_Data,Data_Length);//'ASCII
-                if (Modbus_ == true)
-                    RW_RTU(ID, Function_Code, Address, Word_Data,Data_Length);//'Modbus"RTU"
+                if (Port_Open == true)
+                {
+                    // When the port is not open, nothing is sent and the previous strHex is returned.
+                    if (Modbus_ == false)
+                        RW_ASCII(ID, Function_Code, Address, Word_Data,Data_Length);//'ASCII
+                    if (Modbus_ == true)
+                        RW_RTU(ID, Function_Code, Address, Word_Data,Data_Length);//'Modbus"RTU"
+                }
             }
             return strHex;
         }

@@ -59,7 +59,8 @@ namespace DorlaRa.Tests
             while (!condition())
             {
                 if (DateTime.Now > end)
-                    throw new TimeoutException("waited for " + what);
+                    throw new TimeoutException("waited for " + what + "; open: " + string.Join(", ",
+                        Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + (f.Visible ? "" : "(hidden)") + " " + f.Text)));
                 Application.DoEvents();
                 Thread.Sleep(10);
             }

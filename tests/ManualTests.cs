@@ -8,6 +8,8 @@ namespace DorlaRa.Tests
     {
         static Frm_Manual OpenManual(App app)
         {
+            // The input states are read once, when the window loads.
+            Ui.Wait(() => !string.IsNullOrEmpty(DataModule.Re_Data[6]), "the input states");
             app.Main.tBarBtn_Manual.PerformClick();
             return Ui.WaitOpen<Frm_Manual>();
         }
