@@ -201,7 +201,7 @@ namespace DorlaRa
                 {
                     if (Lst[j] == GridView_Script.Rows[i].Cells[1].Value.ToString())
                     {
-                        strMode = j.ToString().PadLeft(4,'0');
+                        strMode = Convert.ToString(j, 16).PadLeft(4,'0');
                         break;
                     }
                 }

@@ -80,13 +80,13 @@ namespace DorlaRa.Tests
 
     /// <summary>
     /// Answers the modal windows the program opens while a test runs: message boxes are read and
-    /// closed, file dialogs get FileName typed in, other forms go to Answer.
+    /// closed, file dialogs get FileName typed in, the program's own modal forms go to Answer.
     /// </summary>
     sealed class Dialogs : IDisposable
     {
         public readonly List<string> Messages = new List<string>();
         public string FileName;
-        public Func<Form, bool> Answer;
+        public Action<Form> Answer;
         readonly HashSet<Form> handled = new HashSet<Form>();
         readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
 
@@ -110,14 +110,16 @@ namespace DorlaRa.Tests
                 }
                 else if (form.GetType().Name == "DialogForm" && FileName != null)
                 {
+                    // Answered from the message loop, so that a window it opens is answered too.
                     handled.Add(form);
                     object dialog = Ui.Get<object>(form, "owner");
                     Ui.Get<ComboBox>(dialog, "fileNameComboBox").Text = FileName;
-                    Ui.Get<Button>(dialog, "openSaveButton").PerformClick();
+                    form.BeginInvoke(new Action(Ui.Get<Button>(dialog, "openSaveButton").PerformClick));
                 }
-                else if (Answer != null && Answer(form))
+                else if (Answer != null && form.GetType().Assembly == typeof(FormMain).Assembly && form.Modal)
                 {
                     handled.Add(form);
+                    form.BeginInvoke(new Action(() => Answer(form)));
                 }
             }
         }
