@@ -97,7 +97,10 @@ namespace DorlaRa
             }
         }
 
-        private void Readfile()
+        /// <summary>
+        /// Returns false when no file was chosen, so the values held stay as they are.
+        /// </summary>
+        private bool Readfile()
         {
             OpenFileDialog openFile = new OpenFileDialog();
             openFile.InitialDirectory = Application.StartupPath;
@@ -106,7 +109,9 @@ namespace DorlaRa
             {
                 Report.ReadCsvToDataGridView(Datas, openFile.FileName);
                 MessageBox.Show("Read Success");
+                return true;
             }
+            return false;
         }
 
         /// <summary>
@@ -182,8 +187,8 @@ namespace DorlaRa
 
         private void btn_OpenParameter_Click(object sender, EventArgs e)
         {
-            Readfile();
-            LoadDatas();
+            if (Readfile())
+                LoadDatas();
         }
 
         /// <summary>
