@@ -22,9 +22,7 @@ namespace DorlaRa.Tests
         {
             using (App app = new App())
             {
-                CommunicationDialog dialog = Ui.Open<CommunicationDialog>();
-                Ui.Get<RadioButton>(dialog, "rbtn_Offline").Checked = true;
-                Ui.Click(dialog, "btn_Determine");
+                app.GoOffline();
 
                 Assert.Equal("Offline", app.Main.StrCommunicationModeValue);
                 Assert.False(app.Main.tBarBtn_Manual.Enabled);

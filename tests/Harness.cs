@@ -208,6 +208,24 @@ namespace DorlaRa.Tests
             Ui.Click(dialog, "btn_Determine");
         }
 
+        /// <summary>連線選擇 → 離線操作 → 確定.</summary>
+        public void GoOffline()
+        {
+            CommunicationDialog dialog = Ui.WaitOpen<CommunicationDialog>();
+            Ui.Get<RadioButton>(dialog, "rbtn_Offline").Checked = true;
+            Ui.Click(dialog, "btn_Determine");
+        }
+
+        /// <summary>A 視窗 menu item, then its source dialog with the chosen source → 確定.</summary>
+        public TForm OpenWindow<TDialog, TForm>(string menuItem, string source) where TDialog : Form where TForm : Form
+        {
+            Ui.Get<ToolStripMenuItem>(Main, menuItem).PerformClick();
+            TDialog dialog = Ui.WaitOpen<TDialog>();
+            Ui.Get<RadioButton>(dialog, source).Checked = true;
+            Ui.Click(dialog, "btn_Determine");
+            return Ui.WaitOpen<TForm>();
+        }
+
         public void GoOnline(Drive drive, int format = 0, string model = "EDG25")
         {
             Connect(drive.Port, format);

@@ -15,11 +15,7 @@ namespace DorlaRa.Tests
         /// <summary>參數設定 → ParameterDialog with the chosen source → 確定.</summary>
         static Frm_Parameter OpenParameter(App app, string source)
         {
-            Ui.Get<ToolStripMenuItem>(app.Main, "tBarMenu_Parameter").PerformClick();
-            ParameterDialog dialog = Ui.WaitOpen<ParameterDialog>();
-            Ui.Get<RadioButton>(dialog, source).Checked = true;
-            Ui.Click(dialog, "btn_Determine");
-            return Ui.WaitOpen<Frm_Parameter>();
+            return app.OpenWindow<ParameterDialog, Frm_Parameter>("tBarMenu_Parameter", source);
         }
 
         /// <summary>Picks the group in the list and types the value into its row, as a user does.</summary>
@@ -139,9 +135,7 @@ namespace DorlaRa.Tests
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".csv");
             using (App app = new App())
             {
-                CommunicationDialog mode = Ui.Open<CommunicationDialog>();
-                Ui.Get<RadioButton>(mode, "rbtn_Offline").Checked = true;
-                Ui.Click(mode, "btn_Determine");
+                app.GoOffline();
 
                 Frm_Parameter form = OpenParameter(app, "rbtn_Newfile");
                 Assert.All(Values(form.Datas[0]), value => Assert.Equal("0", value));

@@ -10,11 +10,7 @@ namespace DorlaRa.Tests
         /// <summary>腳本設定 → ScriptDialog with the chosen source → 確定.</summary>
         static Frm_Script OpenScript(App app, string source)
         {
-            Ui.Get<ToolStripMenuItem>(app.Main, "tBarMenu_Scrip").PerformClick();
-            ScriptDialog dialog = Ui.WaitOpen<ScriptDialog>();
-            Ui.Get<RadioButton>(dialog, source).Checked = true;
-            Ui.Click(dialog, "btn_Determine");
-            return Ui.WaitOpen<Frm_Script>();
+            return app.OpenWindow<ScriptDialog, Frm_Script>("tBarMenu_Scrip", source);
         }
 
         static string[][] Rows(Frm_Script script)
@@ -36,9 +32,7 @@ namespace DorlaRa.Tests
             string file = Path.Combine(Path.GetTempPath(), System.Guid.NewGuid() + ".prg");
             using (App app = new App())
             {
-                CommunicationDialog mode = Ui.Open<CommunicationDialog>();
-                Ui.Get<RadioButton>(mode, "rbtn_Offline").Checked = true;
-                Ui.Click(mode, "btn_Determine");
+                app.GoOffline();
 
                 Frm_Script script = OpenScript(app, "rbtn_Newfile");
                 Assert.False(Ui.Get<Button>(script, "btn_WriteDeviceRAM").Enabled);
