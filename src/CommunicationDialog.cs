@@ -54,6 +54,7 @@ namespace DorlaRa
                 frmMain.StrCommunicationModeValue = CommunicationMode.Online.ToString();
                 frmMain.tBarBtn_Manual.Enabled = true;
                 frmMain.tBarMenu_Manual.Enabled = true;
+                Connect = true;
                 Close();
             }
             else 

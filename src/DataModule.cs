@@ -23,7 +23,7 @@ namespace DorlaRa
         public static string[] Re_Data = new string[1023];
         /// <summary>
         /// 0 means keep polling. 1 or 2 means send the queued request, and the loop resets MOV to 0
-        /// to signal that it is done.
+        /// to signal that it is done. Set_Data resets it when it gives up, so the request is dropped.
         /// </summary>
         private static int MOV = 0;
         public static string ActionStatus = "";
@@ -58,6 +58,7 @@ namespace DorlaRa
                     // Gives up after 2000 sleeps of at least 1 ms each.
                     if (cdt > 2000)
                     {
+                        MOV = 0;
                         throw new Exception("連線逾時");
                     }
                 }

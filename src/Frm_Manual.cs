@@ -36,15 +36,15 @@ namespace DorlaRa
 
         private void frm_Manual_Load(object sender, EventArgs e)
         {
-            // The poll thread starts before frmMain and pitch are set below. It is a background
-            // thread, so it never keeps the process alive on its own.
+            // Every later device call goes through the owner form, so this form must be shown with
+            // a FormMain owner or the cast fails.
+            frmMain = (FormMain)this.Owner;
+            // The poll thread starts before pitch is set below. It is a background thread, so it
+            // never keeps the process alive on its own.
             updateUI = new Thread(new ThreadStart(updateUILoop));
             updateUI.IsBackground = true;
             updateUI.Start();
 
-            // Every later device call goes through the owner form, so this form must be shown with
-            // a FormMain owner or the cast fails.
-            frmMain = (FormMain)this.Owner;
             strID = frmMain.StrID;
             pro_num = ProductParameter.ProductNum;
             // This sends the same four-digit hex speed that ValueChangeEvent sends for the
@@ -444,20 +444,20 @@ namespace DorlaRa
                 }
                 catch (Exception e)
                 {
-                    // Exceptions are told apart by their localized message text, so a different UI
-                    // language changes which branch runs.
-                    if (e.Message == "執行緒已經中止。")
+                    // Exceptions are told apart by type: the abort from FrmClosing, or a closed
+                    // form, ends the loop.
+                    if (e is ThreadAbortException)
                     {
                         throw;
                     }
-                    else if (e.Message == "startIndex 不可以大於字串的長度。\r\n參數名稱: startIndex")
+                    else if (!IsDisposed)
                     {
-                        // Only this message is reported and then the loop goes on polling. The
+                        // Any other poll error is reported and then the loop goes on polling. The
                         // message box is shown from the poll thread and blocks the loop until it
                         // is dismissed.
                         MessageBox.Show("請確認連線或重新上電");
                     }
-                    else throw e;
+                    else return;
                 }
             }
         }

@@ -72,9 +72,9 @@ namespace DorlaRa
                 {
                     for (int k = 0; k < DT_Parameter[i].Rows.Count; k++)
                     {
-                        // Each line must hold " = " with text after it, or trimMessage[1] does not
-                        // exist.
-                        trimMessage = values[j].Split(new string[] { " = " }, StringSplitOptions.RemoveEmptyEntries);
+                        // Each line must hold " = ", or trimMessage[1] does not exist. An empty value
+                        // reads back as "".
+                        trimMessage = values[j].Split(new string[] { " = " }, StringSplitOptions.None);
                         DT_Parameter[i].Rows[k][4] = trimMessage[1];
                         j++;
                     }

@@ -105,7 +105,7 @@ namespace DorlaRa
                         Address = frmParameter.Datas[Tag].Rows[j][0].ToString().Substring(0, 4);
                         if (Address == X)
                         {
-                            frmParameter.Datas[Tag].Rows[j][4] = frmParameter.Totalinidata[Tag][j];
+                            frmParameter.Datas[Tag].Rows[j][4] = frmParameter.Totalinidata[Tag][j] = ModifyData.Rows[i][1].ToString();
                             break;
                         }
                     }

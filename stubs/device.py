@@ -4,9 +4,11 @@
 A Modbus slave, station 1, in ASCII or RTU, on a serial port: holding registers 0000-FFFF in
 memory, seeded from a text file (see device.txt). A register may carry a limit; a write above it
 is refused, and pymodbus answers an exception reply. Every write is logged to stderr.
+With DRIVE_FAULT set, every read gets a device-failure exception reply, as a drive in fault answers.
 usage: /usr/bin/python3 device.py PORT [ascii|rtu] [SEED]
 """
 import logging
+import os
 import sys
 
 from pymodbus.datastore import ModbusSequentialDataBlock, ModbusServerContext, ModbusSlaveContext
@@ -28,6 +30,11 @@ class Registers(ModbusSequentialDataBlock):
                     self.values[address] = int(fields[1], 16)
                     if len(fields) > 2:
                         self.limits[address] = int(fields[2], 16)
+
+    def getValues(self, address, count=1):
+        if os.environ.get('DRIVE_FAULT'):
+            raise ValueError('drive in fault')
+        return super().getValues(address, count)
 
     def setValues(self, address, values):
         for offset, value in enumerate(values):

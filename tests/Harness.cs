@@ -140,13 +140,14 @@ namespace DorlaRa.Tests
         public readonly string Port = "/tmp/dorlara-" + Guid.NewGuid().ToString("N").Substring(0, 8);
         readonly Process process;
 
-        public Drive(string format = "ascii", string seed = null)
+        public Drive(string format = "ascii", string seed = null, bool fault = false)
         {
             ProcessStartInfo start = new ProcessStartInfo("bash", string.Join(" ", Path.Combine(Root, "stubs", "device.sh"), Port, format, seed ?? ""))
             {
                 UseShellExecute = false,
                 RedirectStandardError = true,
             };
+            start.EnvironmentVariables["DRIVE_FAULT"] = fault ? "1" : "";
             process = Process.Start(start);
             ManualResetEvent ready = new ManualResetEvent(false);
             process.ErrorDataReceived += (s, e) => { if (e.Data != null && e.Data.StartsWith("drive ready")) ready.Set(); };

@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -48,6 +49,21 @@ namespace DorlaRa.Tests
         }
 
         [Fact]
+        public void PollErrorIsReportedAndPollingGoesOn()
+        {
+            // Its exception replies are too short for the monitor's fields.
+            using (Drive drive = new Drive(fault: true))
+            using (App app = new App())
+            {
+                app.GoOnline(drive);
+                Frm_Manual manual = OpenManual(app);
+                Ui.Wait(() => app.Dialogs.Messages.Contains("請確認連線或重新上電"), "the poll error");
+                Ui.Pump(500);
+                Assert.True(Ui.Get<Thread>(manual, "updateUI").IsAlive);
+            }
+        }
+
+        [Fact]
         public void EveryCommandReachesItsRegister()
         {
             using (Drive drive = new Drive())
@@ -91,6 +107,12 @@ namespace DorlaRa.Tests
                     Assert.Equal(command.address + "=" + command.value,
                         command.address + "=" + app.Read(command.address, command.value.Length / 4));
                 }
+
+                // A command the busy line can't take in time fails, and is not sent later.
+                lock (Modbus_ASCII_RTU.sr)
+                    Assert.Equal("連線逾時", Assert.Throws<Exception>(() => click("btn_ServoON")).Message);
+                Ui.Pump(500);
+                Assert.Equal("0001", app.Read("2011"));
             }
         }
     }

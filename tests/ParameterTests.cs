@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -126,6 +127,21 @@ namespace DorlaRa.Tests
                 Assert.Equal("1000", form.Datas[0].Rows.Find("0102")[4]);
                 Assert.Equal("1000", form.GridView_Parameter.Rows[2].Cells[4].Value);
                 Assert.Equal("03E8", app.Read("0102"));
+
+                // The RAM write lands, then the EEP ROM save finds the line busy and times out.
+                Edit(form, 1, 0, "5");
+                Thread busy = new Thread(() =>
+                {
+                    SpinWait.SpinUntil(() => form.Totalinidata[1][0] == "5", 10000);
+                    lock (Modbus_ASCII_RTU.sr)
+                        Thread.Sleep(3000);
+                });
+                busy.Start();
+                WriteRam(app, form, eepRom: true);
+                busy.Join();
+                Assert.Contains("連線逾時", app.Dialogs.Messages[1]);
+                Assert.Equal("1", form.Datas[1].Rows[0][4]);
+                Assert.Equal("1", form.Totalinidata[1][0]);
             }
         }
 
@@ -143,6 +159,7 @@ namespace DorlaRa.Tests
                 Edit(form, 1, 0, "12");
                 Edit(form, 5, 29, "-300");
                 Edit(form, 10, 6, "77");
+                Edit(form, 3, 1, "");
                 string[] saved = Values(form.Datas[0]);
 
                 app.Dialogs.FileName = file;
