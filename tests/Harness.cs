@@ -242,9 +242,14 @@ namespace DorlaRa.Tests
 
         public void Dispose()
         {
-            foreach (Form form in Application.OpenForms.Cast<Form>().Reverse().ToList())
-                form.Close();
-            Ui.Pump(100);
+            // A message box from a poll thread keeps the other windows from closing, so this retries.
+            Ui.Wait(() =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Reverse().ToList())
+                    form.Close();
+                Ui.Pump(100);
+                return Application.OpenForms.Count == 0;
+            }, "the windows to close");
             Thread poll = Ui.Get<Thread>(Main, "Syan");
             poll.Abort();
             poll.Join(2000);
