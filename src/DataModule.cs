@@ -4,7 +4,7 @@ namespace DorlaRa
 {
     #region Class DataModule
     /// <summary>
-    /// One background loop (Syan_Loop) owns the serial line. Other threads hand it one request
+    /// One background loop (Scan_Loop) owns the serial line. Other threads hand it one request
     /// through MOV_Data and MOV, then wait.
     /// </summary>
     class DataModule : Modbus_ASCII_RTU
@@ -31,7 +31,7 @@ namespace DorlaRa
         public static string MonCurrent = "";
         public static string _ServoStatus = "";
         public static string _Encoder = "";
-        public static string SyanTime;
+        public static string ScanTime;
         #endregion
 
         /// <summary>
@@ -74,7 +74,7 @@ namespace DorlaRa
         /// Never returns, so run it on its own thread. Each pass does one poll step. i cycles 0 to
         /// 6, so each Re_Data entry refreshes once every seven passes.
         /// </summary>
-        public void Syan_Loop()
+        public void Scan_Loop()
         {
             int i = 0;
             while (true)
@@ -129,7 +129,7 @@ namespace DorlaRa
 
                 // Measures only the last pass, not a full seven-step cycle.
                 TS = DateTime.Now.Subtract(dteStart);
-                SyanTime = "更新頻率：" + Math.Round(TS.TotalMilliseconds) + "ms";
+                ScanTime = "更新頻率：" + Math.Round(TS.TotalMilliseconds) + "ms";
                 System.Threading.Thread.Sleep(1);
             }
         }

@@ -18,7 +18,7 @@ namespace DorlaRa
         private Form_Communication frm_Com;
         private DataModule dataModule;
 
-        Thread Syan;//定時讀取
+        Thread Scan;//定時讀取
 
         string M_status;
         string _ID;
@@ -38,7 +38,7 @@ namespace DorlaRa
         public string ScriptMode { get; set; }
         public string ParameterMode { get; set; }
         public string ComPort { get; set; }
-        public string SyanTime { get; set; }
+        public string ScanTime { get; set; }
 
 
         public string[] inputPort { get; private set; }
@@ -65,10 +65,10 @@ namespace DorlaRa
 
             // Polling runs on its own thread, and the Re_Data frames parsed below are filled from
             // there.
-            Syan = new Thread(dataModule.Syan_Loop);//建立定時讀取腳位狀態的執行緒
+            Scan = new Thread(dataModule.Scan_Loop);//建立定時讀取腳位狀態的執行緒
 
-            Syan.IsBackground = true;//執行緒作為後台執行緒　作為後台執行緒的執行緒不會阻止行程終止
-            Syan.Start();//引發執行緒啟動
+            Scan.IsBackground = true;//執行緒作為後台執行緒　作為後台執行緒的執行緒不會阻止行程終止
+            Scan.Start();//引發執行緒啟動
             // Manual control stays disabled until ShowCommunication reports Online.
             tBarBtn_Manual.Enabled = false;
             tBarMenu_Manual.Enabled = false;

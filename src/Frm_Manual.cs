@@ -11,7 +11,6 @@ namespace DorlaRa
     {
         #region 變數宣告
         Thread updateUI;
-        Thread Syan;
         private delegate void updateStr(Control ctrl, String data);
         private delegate void checkUpdata(RadioButton rb, bool status);
         private DataModule DataModule = new DataModule();

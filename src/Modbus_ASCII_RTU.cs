@@ -15,15 +15,15 @@ namespace DorlaRa
         private string strHex = "";
         private byte[] crc_arry = new byte[1023];//'存放計算CRC後陣列
         /// <summary>
-        /// Static, like sr and Modbus_, while _ID is per instance, so every instance sends in the
+        /// Static, like sr and Modbus_RTU, while _ID is per instance, so every instance sends in the
         /// format the port was opened with.
         /// </summary>
         private static bool Port_Open = false;//'裝置連線
-        private static bool Modbus_ = false;//'傳送格式 Flase=ASCII True=RTU
+        private static bool Modbus_RTU = false;//'傳送格式 Flase=ASCII True=RTU
         /// <summary>
         /// Expected RTU reply length in bytes, set per function code before receiving.
         /// </summary>
-        private int Byte_ = 0;
+        private int Reply_Length = 0;
         private string _ID = "1";
         public static SerialPort sr = new SerialPort(); 
         #endregion
@@ -57,7 +57,7 @@ namespace DorlaRa
                 try
                 {
                     _ID = Convert.ToString(ID);
-                    Modbus_ = Modbus;
+                    Modbus_RTU = Modbus;
                     sr.PortName = Port;
                     sr.BaudRate = BaudRate;
                     sr.DataBits = DataBits;
@@ -117,9 +117,9 @@ namespace DorlaRa
                 if (Port_Open == true)
                 {
                     // When the port is not open, nothing is sent and the previous strHex is returned.
-                    if (Modbus_ == false)
+                    if (Modbus_RTU == false)
                         RW_ASCII(ID, Function_Code, Address, Word_Data,Data_Length);//'ASCII
-                    if (Modbus_ == true)
+                    if (Modbus_RTU == true)
                         RW_RTU(ID, Function_Code, Address, Word_Data,Data_Length);//'Modbus"RTU"
                 }
             }
@@ -151,11 +151,11 @@ namespace DorlaRa
                 case "3"://功能碼3回應
                     // Reply length is 5 plus 2 per register, e.g. Word_Data "0004" gives 5 + 8 =
                     // 13 bytes.
-                    Byte_ = 5 + Convert.ToInt32(Word_Data, 16) * 2;
+                    Reply_Length = 5 + Convert.ToInt32(Word_Data, 16) * 2;
                     break;
                 case "6"://功能碼6回應
                     // With the default Data_Length "1" this gives 8 bytes, the echoed write.
-                    Byte_ = 6 + Convert.ToInt32(Data_Length) * 2;
+                    Reply_Length = 6 + Convert.ToInt32(Data_Length) * 2;
                     break;
                 case "10"://功能碼10回應'目前尚無此功能
                     Num = 7;
@@ -166,7 +166,7 @@ namespace DorlaRa
                     crc_arry[4] = Convert.ToByte(arryAddress[1], 16);
                     crc_arry[5] = Convert.ToByte(arryAddress[2], 16);
                     crc_arry[6] = Convert.ToByte(Convert.ToString(Convert.ToInt32(Data_Length)*2,16), 16);
-                    Byte_ = 8;
+                    Reply_Length = 8;
                     break;
             }
             //'byte資料作成
@@ -314,7 +314,7 @@ namespace DorlaRa
             string sbuffer = ":";
             int i=0;
             // Polls every 5 ms, at most 50 times.
-            while(sr.BytesToRead<Byte_)
+            while(sr.BytesToRead<Reply_Length)
             {
                 System.Threading.Thread.Sleep(5);
                 if (sr.IsOpen)

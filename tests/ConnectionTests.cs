@@ -13,7 +13,7 @@ namespace DorlaRa.Tests
                 Assert.True(Ui.Open<CommunicationDialog>().Visible);
                 Assert.False(app.Main.tBarBtn_Manual.Enabled);
                 Assert.False(app.Main.tBarMenu_Manual.Enabled);
-                Assert.True(Ui.Get<System.Threading.Thread>(app.Main, "Syan").IsAlive);
+                Assert.True(Ui.Get<System.Threading.Thread>(app.Main, "Scan").IsAlive);
             }
         }
 

@@ -250,7 +250,7 @@ namespace DorlaRa.Tests
                 Ui.Pump(100);
                 return Application.OpenForms.Count == 0;
             }, "the windows to close");
-            Thread poll = Ui.Get<Thread>(Main, "Syan");
+            Thread poll = Ui.Get<Thread>(Main, "Scan");
             poll.Abort();
             poll.Join(2000);
             Dialogs.Dispose();
