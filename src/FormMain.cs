@@ -333,8 +333,6 @@ namespace DorlaRa
                 {
                     frm_Com = new Form_Communication { Owner = this };
 
-                    frm_Com.Owner = this;
-
                     frm_Com.Show();
                     StrCommunicationModeValue = CommunicationMode.Online.ToString();
                     tBarBtn_Manual.Enabled = true;

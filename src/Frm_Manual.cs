@@ -13,8 +13,7 @@ namespace DorlaRa
         Thread updateUI;
         private delegate void updateStr(Control ctrl, String data);
         private delegate void checkUpdata(RadioButton rb, bool status);
-        private DataModule DataModule = new DataModule();
-        private FormMain frmMain = new FormMain();
+        private FormMain frmMain;
         ProductParameter productParameter = new ProductParameter();
         
         string strID, pro_num, servostatus, motorSpeed, motorTrq,
@@ -433,7 +432,7 @@ namespace DorlaRa
 
                         // Example: encoder 1000 with pitch 0.01 shows 10. A non-numeric encoder
                         // string throws here and reaches the catch below.
-                        txt_stroke.Text = Math.Round(Convert.ToDouble(encoder) * Convert.ToDouble(pitch), 2).ToString();
+                        txt_stroke.Text = Math.Round(Convert.ToDouble(encoder) * pitch, 2).ToString();
                         //輸入
                         inputPort_info();
                         //輸出端子腳位
@@ -665,7 +664,7 @@ namespace DorlaRa
         {
             string speed = Convert.ToString(Convert.ToInt32(numText_Speed.Value), 16).PadLeft(4, '0');
 
-            string SendData = frmMain.Set_Data(strID, "6", "2014", speed, "1");
+            frmMain.Set_Data(strID, "6", "2014", speed, "1");
         }
         #endregion
 

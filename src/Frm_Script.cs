@@ -41,9 +41,8 @@ namespace DorlaRa
 
         private void Frm_Script_Load(object sender, EventArgs e)
         {
-            frmMain = new FormMain();
             frmMain = (FormMain)Owner;
-            scriptMode = frmMain.ScriptMode.ToString();
+            scriptMode = frmMain.ScriptMode;
             ConnectMode = frmMain.StrCommunicationModeValue;
             _ID = frmMain.StrID;
             ToolTip toolTip1 = new ToolTip();
@@ -276,7 +275,7 @@ namespace DorlaRa
         private void btn_WriteDeviceROM_Click(object sender, EventArgs e)
         {
             WriteDevice();
-            string rs = frmMain.Set_Data(_ID, "6", "9999", "0000", "1");
+            frmMain.Set_Data(_ID, "6", "9999", "0000", "1");
             MessageBox.Show("Success");
         }
 

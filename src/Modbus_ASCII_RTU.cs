@@ -82,7 +82,7 @@ namespace DorlaRa
                     sr.Close();
                     sr.Open();
                     Port_Open = true;
-                    string X = RW_Word(_ID, "3", "0000", "0001", "1");//'連線
+                    RW_Word(_ID, "3", "0000", "0001", "1");//'連線
                 }
             }
             return Port_Open;
@@ -99,7 +99,6 @@ namespace DorlaRa
                 {
                     sr.Close();
                     sr.Dispose(); 
-                    bool B = sr.IsOpen;
                     Port_Open = false;
                 }
             }
@@ -233,9 +232,9 @@ namespace DorlaRa
         {
             string[] arryreplace = new string[3];
             //'ASCII字元轉換模式
-            Function_Code = Function_Code.PadLeft(2, Convert.ToChar("0"));
+            Function_Code = Function_Code.PadLeft(2, '0');
             // The address is padded to 4 hex digits and the function code to 2.
-            Address = Address.PadLeft(4, Convert.ToChar("0"));
+            Address = Address.PadLeft(4, '0');
             #region 多資料讀取
             // Function 10 inserts a register count (4 digits) and a byte count (2 digits), e.g.
             // Data_Length "2" gives "0002" + "04". Other codes leave arryreplace[0] null, which
@@ -249,7 +248,7 @@ namespace DorlaRa
             #endregion
             //'依照ASCII行為送出封包
             if (sr.IsOpen)
-                sr.Write(LRC(ID.PadLeft(2, Convert.ToChar("0")) + Function_Code + Address + arryreplace[0] + Word_Data));
+                sr.Write(LRC(ID.PadLeft(2, '0') + Function_Code + Address + arryreplace[0] + Word_Data));
             //'判斷是否為廣播訊號
             if (ID !="0")
             {
@@ -271,12 +270,10 @@ namespace DorlaRa
             // Input must have an even number of hex digits. Example: "010310000001" sums to 0x15,
             // giving ":010310000001EB\r\n".
             int i = 0;
-            string X;
             int lenth = data.Length;
             string temp;
             int SUM = 0;
 
-            i = 0;
             //'byte累加
             while (i < lenth)
             {
@@ -296,9 +293,8 @@ namespace DorlaRa
             {
                 s = s.Substring(s.Length - 2, 2);
             }
-            s = s.PadLeft(2, Convert.ToChar("0"));
-            X = ":" + data + s + "\r\n";
-            return X;
+            s = s.PadLeft(2, '0');
+            return ":" + data + s + "\r\n";
         } 
         #endregion
 
