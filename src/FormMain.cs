@@ -326,10 +326,10 @@ namespace DorlaRa
         {
             if (frm_Com == null || frm_Com.IsDisposed)
             {
-                // StrCommunicationModeValue must not be null here, or ToString throws. Only the
-                // exact text "Online" opens the status window and enables manual control; any
-                // other value closes the port.
-                if (StrCommunicationModeValue.ToString() == "Online")
+                // CommunicationDialog sets StrCommunicationModeValue just before this call. Only
+                // Online opens the status window and enables manual control; any other value
+                // closes the port.
+                if (StrCommunicationModeValue == CommunicationMode.Online.ToString())
                 {
                     frm_Com = new Form_Communication { Owner = this };
 

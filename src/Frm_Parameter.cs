@@ -62,18 +62,18 @@ namespace DorlaRa
             {
                 switch (frmMain.ParameterMode)
                 {
-                    case "Device":
+                    case nameof(ParameterMode.Device):
                         ReadDevice();
                         break;
-                    case "Readfile":
+                    case nameof(ParameterMode.Readfile):
                         Readfile();
                         break;
                 }
                 LoadDatas();
                 lst_Group.SelectedIndex = 0;
                 // Writing is enabled only while the main form reports an Online connection.
-                btn_WriteDeviceRAM.Enabled = frmMain.StrCommunicationModeValue == "Online";
-                btn_WriteDeviceROM.Enabled = frmMain.StrCommunicationModeValue == "Online";
+                btn_WriteDeviceRAM.Enabled = frmMain.StrCommunicationModeValue == CommunicationMode.Online.ToString();
+                btn_WriteDeviceROM.Enabled = frmMain.StrCommunicationModeValue == CommunicationMode.Online.ToString();
             }
             catch (Exception ex)
             {

@@ -56,20 +56,20 @@ namespace DorlaRa
                 // Any other mode leaves the grid empty and no step rows exist.
                 switch (scriptMode)
                 {
-                    case "Device":
+                    case nameof(ParameterMode.Device):
                         ReadDevice();
                         break;
-                    case "Readfile":
+                    case nameof(ParameterMode.Readfile):
                         Readfile();
                         break;
-                    case "Newfile":
+                    case nameof(ParameterMode.Newfile):
                         Newfile();
                         break;
                     default:
                         break;
                 }
                 // Writing is enabled only while the main form reports an Online connection.
-                if (frmMain.StrCommunicationModeValue != "Online")
+                if (frmMain.StrCommunicationModeValue != CommunicationMode.Online.ToString())
                 {
                     btn_WriteDeviceRAM.Enabled = false;
                     btn_WriteDeviceROM.Enabled = false;
@@ -121,7 +121,7 @@ namespace DorlaRa
             // Skips a 7-character reply header and keeps 240 characters, which is 60 registers of
             // four hex digits.
             for (int i=0;i< DeviceScriptData.Length;i++) DeviceScriptData[i]= DeviceScriptData[i].Substring(7, 240);
-            for (int i = 0; i < 4; i++)
+            for (int i = 0; i < DeviceScriptData.Length; i++)
             {
                 for (int j = 0; j < 4; j++)
                 {
@@ -182,7 +182,7 @@ namespace DorlaRa
         /// </summary>
         private void Newfile()
         {
-            for (int i = 0; i < 16; i++)
+            for (int i = 0; i < ScriptData.Length; i++)
             {
                 GridView_Script.Rows.Add(i, Lst[0], "0", "100", "500", "0", "0", "0", "0", "-1");
             }
@@ -193,7 +193,7 @@ namespace DorlaRa
         /// </summary>
         private void WriteDevice()
         {           
-            for (int i = 0; i < 16; i++)
+            for (int i = 0; i < ScriptData.Length; i++)
             { 
                 double distance;               
                 for (int j = 0; j < Lst.Count; j++)

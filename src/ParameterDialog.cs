@@ -26,7 +26,7 @@ namespace DorlaRa
             ConnectMode = frmMain.StrCommunicationModeValue;
 
             //'若為Online
-            if (ConnectMode == "Online")
+            if (ConnectMode == CommunicationMode.Online.ToString())
             {
                 rbtn_fromDevice.Checked = true;
                 rbtn_Readfile.Checked = false;
